@@ -41,13 +41,16 @@ namespace PelvoBex
             return sorted[sorted.Count / 2];
         }
         /// <summary>
-        /// Returns zero as the variance for a sequence of doubles.
+        /// Calculates the variance for a sequence of doubles.
         /// </summary>
         /// <param name="sequence">Sequence.</param>
         /// <returns>Variance of sequence.</returns>
         public double Variance(List<double> sequence)
         {
-            return 0;
+            var mean = Mean(sequence);
+            var total = 0.0;
+            sequence.ForEach((num) => total += (num - mean) * (num - mean));
+            return sequence.Count == 0 ? total : total / sequence.Count;
         }
         /// <summary>
         /// Returns the sum of the sequence.

@@ -35,11 +35,18 @@ namespace PelvoBex.Tests
         }
 
         [Fact]
+        public void VarianceAveragesTheSquaredDifferencesFromTheMean()
+        {
+            Assert.Equal(4, algorithm.Variance(new List<double> { 2, 4, 4, 4, 5, 5, 7, 9 }));
+        }
+
+        [Fact]
         public void NullListThrowsArgumentNullException()
         {
             Assert.Throws<ArgumentNullException>("sequence", () => algorithm.Sum(null));
             Assert.Throws<ArgumentNullException>("sequence", () => algorithm.Mean(null));
             Assert.Throws<ArgumentNullException>("sequence", () => algorithm.Median(null));
+            Assert.Throws<ArgumentNullException>("sequence", () => algorithm.Variance(null));
         }
 
         [Fact]
@@ -48,6 +55,7 @@ namespace PelvoBex.Tests
             var empty = new List<double>();
             Assert.Equal(0, algorithm.Mean(empty));
             Assert.Equal(0, algorithm.Median(empty));
+            Assert.Equal(0, algorithm.Variance(empty));
         }
     }
 }
