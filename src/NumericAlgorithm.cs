@@ -48,9 +48,7 @@ namespace PelvoBex
         public double Variance(List<double> sequence)
         {
             var mean = Mean(sequence);
-            var total = 0.0;
-            sequence.ForEach((num) => total += (num - mean) * (num - mean));
-            return sequence.Count == 0 ? total : total / sequence.Count;
+            return Mean(sequence.ConvertAll((num) => (num - mean) * (num - mean)));
         }
         /// <summary>
         /// Returns the sum of the sequence.
